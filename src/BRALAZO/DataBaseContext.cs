@@ -1412,4 +1412,91 @@ public class OPERATORLOGO
 		}
 	}
 }
+
+/// <summary>
+/// One exported tuning file: its file name, which is the key, and its content.
+/// </summary>
+[global::System.Data.Linq.Mapping.TableAttribute()]
+public partial class Tuning_File : INotifyPropertyChanging, INotifyPropertyChanged
+{
+	
+	private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+	
+	private string _FileName;
+	
+	private System.Data.Linq.Binary _Content;
+	
+	#region Extensibility Method Definitions
+	partial void OnCreated();
+	partial void OnFileNameChanging(string value);
+	partial void OnFileNameChanged();
+	partial void OnContentChanging(System.Data.Linq.Binary value);
+	partial void OnContentChanged();
+	#endregion
+	
+	public Tuning_File()
+	{
+		OnCreated();
+	}
+	
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FileName", DbType="NVarChar(256) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+	public string FileName
+	{
+		get
+		{
+			return this._FileName;
+		}
+		set
+		{
+			if ((this._FileName != value))
+			{
+				this.OnFileNameChanging(value);
+				this.SendPropertyChanging();
+				this._FileName = value;
+				this.SendPropertyChanged("FileName");
+				this.OnFileNameChanged();
+			}
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Content", DbType="Image", CanBeNull=true, UpdateCheck=UpdateCheck.Never)]
+	public System.Data.Linq.Binary Content
+	{
+		get
+		{
+			return this._Content;
+		}
+		set
+		{
+			if ((this._Content != value))
+			{
+				this.OnContentChanging(value);
+				this.SendPropertyChanging();
+				this._Content = value;
+				this.SendPropertyChanged("Content");
+				this.OnContentChanged();
+			}
+		}
+	}
+	
+	public event PropertyChangingEventHandler PropertyChanging;
+	
+	public event PropertyChangedEventHandler PropertyChanged;
+		
+	protected virtual void SendPropertyChanging()
+	{
+		if ((this.PropertyChanging != null))
+		{
+			this.PropertyChanging(this, emptyChangingEventArgs);
+		}
+	}
+		
+	protected virtual void SendPropertyChanged(String propertyName)
+	{
+		if ((this.PropertyChanged != null))
+		{
+			this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+		}
+	}
+}
 }

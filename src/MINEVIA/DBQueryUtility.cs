@@ -15,35 +15,35 @@ namespace MINEVIA
         /// run against as its first argument.
         /// </summary>
         static readonly Func<DBContext, string, IQueryable<Profile_Tuning>> m_getProfileTuningFunc =
-            CompiledQuery.Compile((DBContext dc, string strPNAME)=>dc.Profile_Tunings.Where(o=>strPNAME == o.P_NAME));
+            CompiledQuery.Compile((DBContext dc, string strPNAME)=>dc.Profile_Tuning.Where(o=>strPNAME == o.Device_Info.System_ID));
 
         static readonly Func<DBContext, string, string, string, IQueryable<Profile_EndpointPort>> m_getProfileEndpointPortFunc =
-            CompiledQuery.Compile((DBContext dc, string ProfileName, string EndptType, string Port) => dc.Profile_EndpointPorts.Where(o => ProfileName == o.P_NAME && EndptType == o.EP_CLASS && Port == o.PORT));
+            CompiledQuery.Compile((DBContext dc, string ProfileName, string EndptType, string Port) => dc.Profile_EndpointPort.Where(o => ProfileName == o.Device_Info.System_ID && EndptType == o.Profile && Port == o.Endpoint_Port));
 
         static readonly Func<DBContext, string, string, string,  IQueryable<Profile_EndpointType>> m_getProfileEndpointTypeFunc =
-            CompiledQuery.Compile((DBContext dc,string name,string mode,string type) => dc.Profile_EndpointTypes.Where(o => name == o.P_NAME && mode == o.MODE && type == o.TYPE));
+            CompiledQuery.Compile((DBContext dc,string name,string mode,string type) => dc.Profile_EndpointType.Where(o => name == o.Device_Info.System_ID && mode == o.Profile && type == o.Endpoint_Type));
 
         static readonly Func<DBContext, string, string,  IQueryable<Profile_EndpointType>> m_getProfileEndpointTypesFunc =
-            CompiledQuery.Compile((DBContext dc, string name, string mode) => dc.Profile_EndpointTypes.Where(o => name == o.P_NAME && mode == o.MODE));
+            CompiledQuery.Compile((DBContext dc, string name, string mode) => dc.Profile_EndpointType.Where(o => name == o.Device_Info.System_ID && mode == o.Profile));
 
         static readonly Func<DBContext, string, string, IQueryable<Profile_EndpointPort>> m_getProfileEndpointPortsFunc =
-            CompiledQuery.Compile((DBContext dc, string name, string mode) => dc.Profile_EndpointPorts.Where(o => name == o.P_NAME && mode == o.MODE));
+            CompiledQuery.Compile((DBContext dc, string name, string mode) => dc.Profile_EndpointPort.Where(o => name == o.Device_Info.System_ID && mode == o.Profile));
 
         /// <summary>
-        /// MODE here holds the GEQ name, so GEQ bands are keyed by profile name plus that name.
+        /// Id here holds the band name, so bands are keyed by the device's system id plus that name.
         /// </summary>
         static readonly Func<DBContext, string, string, IQueryable<GEQ_Bands>> m_getGEQBandsFunc =
-            CompiledQuery.Compile((DBContext dc, string PName, string GEQName)=>dc.GEQ_Bands.Where(o=> PName == o.P_NAME && GEQName == o.MODE));
+            CompiledQuery.Compile((DBContext dc, string PName, string GEQName)=>dc.GEQ_Bands.Where(o=> PName == o.Device_Info.System_ID && GEQName == o.Id));
 
         static readonly Func<DBContext, string, string, IQueryable<IEQ_Bands>> m_getIEQBandsFunc =
-            CompiledQuery.Compile((DBContext dc, string PName, string IEQName) => dc.IEQ_Bands.Where(o => PName == o.P_NAME && IEQName == o.MODE));
+            CompiledQuery.Compile((DBContext dc, string PName, string IEQName) => dc.IEQ_Bands.Where(o => PName == o.Device_Info.System_ID && IEQName == o.Id));
 
         static readonly Func<DBContext, string, IQueryable<Device_Endpoints>> m_getDeviceAllEndpointsFunc =
-            CompiledQuery.Compile((DBContext dc, string DnSN) => dc.Device_Endpoints.Where(o => DnSN == o.S_NAME));
+            CompiledQuery.Compile((DBContext dc, string DnSN) => dc.Device_Endpoints.Where(o => DnSN == o.Device_Info.System_ID));
 
 
         static readonly Func<DBContext,string ,string , IQueryable<Device_Endpoints>> m_getDeviceEndpointsBySSIDFunc =
-            CompiledQuery.Compile((DBContext dc, string DnSN, string DsSSID) => dc.Device_Endpoints.Where(o => DnSN == o.S_NAME && DsSSID == o.SSID));
+            CompiledQuery.Compile((DBContext dc, string DnSN, string DsSSID) => dc.Device_Endpoints.Where(o => DnSN == o.Device_Info.System_ID && DsSSID == o.Endpoint_Port));
 
 
         /// <summary>
@@ -51,72 +51,74 @@ namespace MINEVIA
         /// drop the device id and name for a broader match.
         /// </summary>
         static readonly Func<DBContext, int, string, string, string, IQueryable<Device_Endpoints>> m_getDeviceEndpointsFunc =
-            CompiledQuery.Compile((DBContext dc, int deviceid, string DnSN, string DsSSID, string ddevicename) => dc.Device_Endpoints.Where(o => deviceid == o.DEVICEID && DnSN == o.S_NAME && DsSSID == o.SSID && ddevicename == o.DEVICENAME));
+            CompiledQuery.Compile((DBContext dc, int deviceid, string DnSN, string DsSSID, string ddevicename) => dc.Device_Endpoints.Where(o => deviceid == o.Device_ID && DnSN == o.Endpoint_Port && DsSSID == o.Mode && ddevicename == o.Description));
 
 
         static readonly Func<DBContext, int, IQueryable<Device_Tuning>> m_getDeviceTuningsFunc =
-            CompiledQuery.Compile((DBContext dc, int deviceid) => dc.Device_Tunings.Where(o => deviceid == o.DEVICEID));
+            CompiledQuery.Compile((DBContext dc, int deviceid) => dc.Device_Tuning.Where(o => deviceid == o.Device_ID));
 
         /// <summary>
-        /// ISACTIVE is compared as a string, so the caller must pass exactly the stored text for
-        /// the flag.
+        /// The second argument is the tuning name; one row comes back for each profile
+        /// restriction stored under that name.
         /// </summary>
         static readonly Func<DBContext,int, string,  IQueryable<Device_Tuning>> m_getDeviceTuningFunc =
-            CompiledQuery.Compile((DBContext dc, int deviceid,string isactive) => dc.Device_Tunings.Where(o => deviceid == o.DEVICEID && isactive == o.ISACTIVE));
+            CompiledQuery.Compile((DBContext dc, int deviceid,string isactive) => dc.Device_Tuning.Where(o => deviceid == o.Device_ID && isactive == o.Name));
 
 
         static readonly Func<DBContext, string, IQueryable<CAPABILITIES>> m_getCapabilitesFunc =
-            CompiledQuery.Compile((DBContext dc, string id) => dc.CAPABILITIES.Where(o => id == o.ID));
+            CompiledQuery.Compile((DBContext dc, string id) => dc.CAPABILITIES.Where(o => id == o.Device));
 
         /// <summary>
         /// Returns the first matching row or null when no rule has this ID; unlike the IQueryable
         /// lookups, this runs against the database as soon as it is called.
         /// </summary>
         static readonly Func<DBContext, string, ACCESSRULES> m_getAccessRulesFunc =
-            CompiledQuery.Compile((DBContext dc, string id) => dc.ACCESSRULES.FirstOrDefault(o => id == o.ID));
+            CompiledQuery.Compile((DBContext dc, string id) => dc.ACCESSRULES.FirstOrDefault(o => id == o.UserName));
 
         /// <summary>
         /// Null when no row has this UUID; if several rows share it, which one comes back is not
         /// fixed because no order is given.
         /// </summary>
         static readonly Func<DBContext, string, DEVICEDATA> m_getDeviceDataFunc =
-            CompiledQuery.Compile((DBContext dc, string deviceuuid) => dc.DEVICEDATA.Where(o => deviceuuid == o.UUID).FirstOrDefault());
+            CompiledQuery.Compile((DBContext dc, string deviceuuid) => dc.DEVICEDATA.Where(o => deviceuuid == o.Id).FirstOrDefault());
 
         static readonly Func<DBContext, int, DEVICEDATA> m_getDeviceDataByIDFunc =
-            CompiledQuery.Compile((DBContext dc, int deviceuuid) => dc.DEVICEDATA.Where(o => deviceuuid == o.ID).FirstOrDefault());
+            CompiledQuery.Compile((DBContext dc, int deviceuuid) => dc.DEVICEDATA.Where(o => deviceuuid == o.Dev_id).FirstOrDefault());
 
         /// <summary>
-        /// Projects only the LOGO column, so the rest of the OPERATORLOGO row is not loaded; an
-        /// unknown ID yields an empty sequence rather than null.
+        /// Projects only the Operator_Logo column of the operator whose Id is the device's
+        /// Opp_logo_id, so the rest of the OPERATORLOGO row is not loaded; an unknown system id
+        /// yields an empty sequence rather than null.
         /// </summary>
         static readonly Func<DBContext, string, IQueryable<Binary>> m_getOperatorLogoFunc =
-            CompiledQuery.Compile((DBContext dc, string id) => dc.OPERATORLOGO.Where(o => id == o.ID).Select(x => x.LOGO));
+            CompiledQuery.Compile((DBContext dc, string id) => dc.OPERATORLOGO.Where(o => dc.Device_Info.Any(d => id == d.System_ID && d.Opp_logo_id == o.Id)).Select(x => x.Operator_Logo));
 
         /// <summary>
         /// Ordered by ID so callers that list operators get a stable order between calls.
         /// </summary>
         static readonly Func<DBContext, IQueryable<OPERATORLOGO>> m_getOperatorsFunc =
-            CompiledQuery.Compile((DBContext dc) => dc.OPERATORLOGO.OrderBy(o => o.ID));
+            CompiledQuery.Compile((DBContext dc) => dc.OPERATORLOGO.OrderBy(o => o.Id));
 
         /// <summary>
-        /// Both the device UUID and the mode must match; enumerate the result to get the image,
-        /// which is empty when that device has no icon for the mode.
+        /// Modes belong to the operator whose id is the device's Opp_logo_id. Both the device and
+        /// the mode must match; enumerate the result to get the image, which is empty when that
+        /// operator has no icon for the mode.
         /// </summary>
         static readonly Func<DBContext, string, string, IQueryable<Binary>> m_getDeviceModeIconFunc =
-            CompiledQuery.Compile((DBContext dc, string deviceuuid, string deviceMode) => dc.Device_Mode_Icon.Where(m => m.DEVICE_UUID == deviceuuid && m.MODE == deviceMode).Select(x => x.IMAGE));
+            CompiledQuery.Compile((DBContext dc, string deviceuuid, string deviceMode) => dc.Mode_Info.Where(m => dc.Device_Info.Any(d => d.System_ID == deviceuuid && d.Opp_logo_id == m.Operator_ID) && m.Operation_Mode_Name == deviceMode).Select(x => x.Mode_Image));
 
         /// <summary>
         /// Null when no Device_Info row has this ID.
         /// </summary>
         static readonly Func<DBContext, string, Device_Info> m_getDeviceInfoIDFunc =
-            CompiledQuery.Compile((DBContext dc, string deviceID) => dc.Device_Info.Where(m => deviceID == m.ID).FirstOrDefault());
+            CompiledQuery.Compile((DBContext dc, string deviceID) => dc.Device_Info.Where(m => deviceID == m.System_ID).FirstOrDefault());
 
         /// <summary>
-        /// Yields one MODE per Device_Mode_Icon row of the device, with no Distinct, so a mode
-        /// stored twice appears twice.
+        /// Yields one mode name per Mode_Info row of the operator whose id is the device's
+        /// Opp_logo_id.
         /// </summary>
         static readonly Func<DBContext, string, IQueryable<string>> m_getDeviceModeListFunc =
-            CompiledQuery.Compile((DBContext dc, string uuid)=>dc.Device_Mode_Icon.Where(m => m.DEVICE_UUID==uuid).Select(x => x.MODE));
+            CompiledQuery.Compile((DBContext dc, string uuid)=>dc.Mode_Info.Where(m => dc.Device_Info.Any(d => d.System_ID == uuid && d.Opp_logo_id == m.Operator_ID)).Select(x => x.Operation_Mode_Name));
 
         /// <summary>
         /// The getters hand out the shared compiled delegates, so every caller runs the same cached
