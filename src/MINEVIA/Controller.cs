@@ -646,6 +646,7 @@ namespace MINEVIA
 		/// Links each row to its device through Device_ID. The setter keeps the device's
 		/// Profile_EndpointPort collection in step with this reference.
 		/// </summary>
+		[global::System.Runtime.Serialization.IgnoreDataMember]
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK__Profile_EndpointPort__000000000000072D", Storage="_Device_Info", ThisKey="Device_ID", OtherKey="Device_ID", IsForeignKey=true, DeleteOnNull=true)]
 		public Device_Info Device_Info {
 			get {

@@ -48,7 +48,7 @@ namespace MINEVIA
 
         /// <summary>
         /// All four keys must match at once; GetDeviceEndpointsBySSID and GetDeviceAllEndpoints
-        /// drop the device id and name for a broader match.
+        /// drop the mode and description for a broader match.
         /// </summary>
         static readonly Func<DBContext, int, string, string, string, IQueryable<Device_Endpoints>> m_getDeviceEndpointsFunc =
             CompiledQuery.Compile((DBContext dc, int deviceid, string DnSN, string DsSSID, string ddevicename) => dc.Device_Endpoints.Where(o => deviceid == o.Device_ID && DnSN == o.Endpoint_Port && DsSSID == o.Mode && ddevicename == o.Description));
@@ -69,15 +69,14 @@ namespace MINEVIA
             CompiledQuery.Compile((DBContext dc, string id) => dc.CAPABILITIES.Where(o => id == o.Device));
 
         /// <summary>
-        /// Returns the first matching row or null when no rule has this ID; unlike the IQueryable
+        /// Returns the first matching row or null when no rule has this user name; unlike the IQueryable
         /// lookups, this runs against the database as soon as it is called.
         /// </summary>
         static readonly Func<DBContext, string, ACCESSRULES> m_getAccessRulesFunc =
             CompiledQuery.Compile((DBContext dc, string id) => dc.ACCESSRULES.FirstOrDefault(o => id == o.UserName));
 
         /// <summary>
-        /// Null when no row has this UUID; if several rows share it, which one comes back is not
-        /// fixed because no order is given.
+        /// Null when no row has this id, which is the table's key.
         /// </summary>
         static readonly Func<DBContext, string, DEVICEDATA> m_getDeviceDataFunc =
             CompiledQuery.Compile((DBContext dc, string deviceuuid) => dc.DEVICEDATA.Where(o => deviceuuid == o.Id).FirstOrDefault());

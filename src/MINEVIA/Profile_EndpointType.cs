@@ -287,6 +287,7 @@ namespace MINEVIA
 		/// <summary>
 		/// Each row belongs to one device. The Device_ID column holds the link.
 		/// </summary>
+		[global::System.Runtime.Serialization.IgnoreDataMember]
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK__Profile_EndpointType__0000000000000719", Storage="_Device_Info", ThisKey="Device_ID", OtherKey="Device_ID", IsForeignKey=true, DeleteOnNull=true)]
 		public Device_Info Device_Info
 		{

@@ -506,6 +506,7 @@ namespace MINEVIA
 			}
 		}
 		
+		[global::System.Runtime.Serialization.IgnoreDataMember]
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK__Profile_Tuning__00000000000006F7", Storage="_Device_Info", ThisKey="Device_ID", OtherKey="Device_ID", IsForeignKey=true, DeleteOnNull=true)]
 		public Device_Info Device_Info
 		{
