@@ -3,6 +3,7 @@
 // Usage: mono example/bin/Debug/net48/Example.exe DIR USER
 using System;
 using System.IO;
+using System.Linq;
 
 class Program
 {
@@ -16,32 +17,27 @@ class Program
         Directory.CreateDirectory(args[0]);
 
         using (var minevia = new MINEVIA.DBController())
-        {
-            if (!minevia.Initialize(Path.Combine(args[0], "MINEVIA.sdf"), true))
-            {
-                Console.Error.WriteLine("MINEVIA: the database cannot be created or opened");
-                return 1;
-            }
-            var rules = minevia.GetAccessRules(args[1]);
-            Console.WriteLine("MINEVIA valid: " + minevia.IsValidDatabase());
-            Console.WriteLine(rules == null ? "MINEVIA: no access rules for " + args[1]
-                : "MINEVIA rules: IsFentetiaApp " + rules.IsFentetiaApp + ", CanChangeEQ " + rules.CanChangeEQ + ", CanChangeProfile " + rules.CanChangeProfile
-                  + ", CanChangeTechnology " + rules.CanChangeTechnology + ", CanCreateNewTuning " + rules.CanCreateNewTuning + ", CanTurnFentetiaOff " + rules.CanTurnFentetiaOff);
-        }
-
         using (var bralazo = new BRALAZO.DBController())
         {
-            if (!bralazo.Initialize(Path.Combine(args[0], "BRALAZO.sdf"), true))
+            if (!minevia.Initialize(Path.Combine(args[0], "MINEVIA.sdf"), true) ||
+                !bralazo.Initialize(Path.Combine(args[0], "BRALAZO.sdf"), true))
             {
-                Console.Error.WriteLine("BRALAZO: the database cannot be created or opened");
+                Console.Error.WriteLine("the databases in " + args[0] + " cannot be created or opened");
                 return 1;
             }
-            var rules = bralazo.GetAccessRules(args[1]);
-            Console.WriteLine("BRALAZO valid: " + bralazo.IsValidDatabase());
-            Console.WriteLine(rules == null ? "BRALAZO: no access rules for " + args[1]
-                : "BRALAZO rules: IsFentetiaApp " + rules.IsFentetiaApp + ", CanChangeEQ " + rules.CanChangeEQ + ", CanChangeProfile " + rules.CanChangeProfile
-                  + ", CanChangeTechnology " + rules.CanChangeTechnology + ", CanCreateNewTuning " + rules.CanCreateNewTuning + ", CanTurnFentetiaOff " + rules.CanTurnFentetiaOff);
+            Report("MINEVIA", minevia.IsValidDatabase(), minevia.GetAccessRules(args[1]), args[1]);
+            Report("BRALAZO", bralazo.IsValidDatabase(), bralazo.GetAccessRules(args[1]), args[1]);
         }
         return 0;
+    }
+
+    // Both versions' ACCESSRULES name their flags IsFentetiaApp and Can...
+    static void Report(string version, bool valid, object rules, string user)
+    {
+        Console.WriteLine(version + " valid: " + valid);
+        Console.WriteLine(rules == null ? version + ": no access rules for " + user
+            : version + " rules:" + string.Concat(rules.GetType().GetProperties()
+                .Where(p => p.Name.StartsWith("Is") || p.Name.StartsWith("Can"))
+                .Select(p => " " + p.Name + " " + p.GetValue(rules))));
     }
 }
