@@ -97,20 +97,7 @@ namespace BackEnd.Tests
             tuning["virtual-bass-subgains"] = Strings("num_gains", "3", "harmonic_2", "-1", "harmonic_3", "-2", "harmonic_4", "-3");
             tuning["intermediate_tuning_partial_output-mode_matrix"] = "1,0,0,1";
             m_device[name] = tuning;
-            Map(name, port, mode, id);
-            return this;
-        }
-
-        /// <summary>
-        /// One more endpoint for a tuning already added.
-        /// </summary>
-        public TuningRecord Map(string name, string port, string mode, string id)
-        {
-            if (!m_mapping.ContainsKey(name))
-            {
-                m_mapping[name] = new List<Dictionary<string, string>>();
-            }
-            ((List<Dictionary<string, string>>)m_mapping[name]).Add(Strings("endpoint_port", port, "mode", mode, "id", id));
+            m_mapping[name] = new List<Dictionary<string, string>> { Strings("endpoint_port", port, "mode", mode, "id", id) };
             return this;
         }
 
