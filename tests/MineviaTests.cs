@@ -318,6 +318,10 @@ namespace BackEnd.Tests
         {
             Assert.Null(m_controller.GetDeviceStatus());
 
+            m_controller.UpdateDeviceStatus(null, null);
+            Assert.Equal(0, m_controller.GetDeviceStatus().IsFentetiaEnabled);
+            Assert.Equal("", m_controller.GetDeviceStatus().Profile);
+
             m_controller.UpdateDeviceStatus(1, "music");
             m_controller.UpdateDeviceStatus(null, "movie");
             Assert.Equal(1, m_controller.GetDeviceStatus().IsFentetiaEnabled);

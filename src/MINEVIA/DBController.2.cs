@@ -962,10 +962,10 @@ namespace MINEVIA
             var prevStatus = GetDeviceStatus();
 
             var newStatus = new Device_Status();
-            // A null argument keeps the previous value, so a previous status row must exist
-            // whenever either argument is null.
-            newStatus.IsFentetiaEnabled = isFentetiaEnabled ?? prevStatus.IsFentetiaEnabled;
-            newStatus.Profile = currentProfile == null ? prevStatus.Profile : currentProfile;
+            // A null argument keeps the previous value; with no previous status row it gives 0
+            // or an empty profile.
+            newStatus.IsFentetiaEnabled = isFentetiaEnabled ?? prevStatus?.IsFentetiaEnabled ?? 0;
+            newStatus.Profile = currentProfile == null ? prevStatus?.Profile ?? String.Empty : currentProfile;
 
             if (prevStatus != null)
             {
