@@ -15,35 +15,35 @@ namespace MINEVIA
         /// run against as its first argument.
         /// </summary>
         static readonly Func<DBContext, string, IQueryable<Profile_Tuning>> m_getProfileTuningFunc =
-            CompiledQuery.Compile((DBContext dc, string strPNAME)=>dc.Profile_Tuning.Where(o=>strPNAME == o.Device_Info.System_ID));
+            CompiledQuery.Compile((DBContext dc, string systemID)=>dc.Profile_Tuning.Where(o=>systemID == o.Device_Info.System_ID));
 
         static readonly Func<DBContext, string, string, string, IQueryable<Profile_EndpointPort>> m_getProfileEndpointPortFunc =
-            CompiledQuery.Compile((DBContext dc, string ProfileName, string EndptType, string Port) => dc.Profile_EndpointPort.Where(o => ProfileName == o.Device_Info.System_ID && EndptType == o.Profile && Port == o.Endpoint_Port));
+            CompiledQuery.Compile((DBContext dc, string systemID, string profile, string port) => dc.Profile_EndpointPort.Where(o => systemID == o.Device_Info.System_ID && profile == o.Profile && port == o.Endpoint_Port));
 
         static readonly Func<DBContext, string, string, string,  IQueryable<Profile_EndpointType>> m_getProfileEndpointTypeFunc =
-            CompiledQuery.Compile((DBContext dc,string name,string mode,string type) => dc.Profile_EndpointType.Where(o => name == o.Device_Info.System_ID && mode == o.Profile && type == o.Endpoint_Type));
+            CompiledQuery.Compile((DBContext dc,string systemID,string profile,string type) => dc.Profile_EndpointType.Where(o => systemID == o.Device_Info.System_ID && profile == o.Profile && type == o.Endpoint_Type));
 
         static readonly Func<DBContext, string, string,  IQueryable<Profile_EndpointType>> m_getProfileEndpointTypesFunc =
-            CompiledQuery.Compile((DBContext dc, string name, string mode) => dc.Profile_EndpointType.Where(o => name == o.Device_Info.System_ID && mode == o.Profile));
+            CompiledQuery.Compile((DBContext dc, string systemID, string profile) => dc.Profile_EndpointType.Where(o => systemID == o.Device_Info.System_ID && profile == o.Profile));
 
         static readonly Func<DBContext, string, string, IQueryable<Profile_EndpointPort>> m_getProfileEndpointPortsFunc =
-            CompiledQuery.Compile((DBContext dc, string name, string mode) => dc.Profile_EndpointPort.Where(o => name == o.Device_Info.System_ID && mode == o.Profile));
+            CompiledQuery.Compile((DBContext dc, string systemID, string profile) => dc.Profile_EndpointPort.Where(o => systemID == o.Device_Info.System_ID && profile == o.Profile));
 
         /// <summary>
         /// Id here holds the band name, so bands are keyed by the device's system id plus that name.
         /// </summary>
         static readonly Func<DBContext, string, string, IQueryable<GEQ_Bands>> m_getGEQBandsFunc =
-            CompiledQuery.Compile((DBContext dc, string PName, string GEQName)=>dc.GEQ_Bands.Where(o=> PName == o.Device_Info.System_ID && GEQName == o.Id));
+            CompiledQuery.Compile((DBContext dc, string systemID, string bandName)=>dc.GEQ_Bands.Where(o=> systemID == o.Device_Info.System_ID && bandName == o.Id));
 
         static readonly Func<DBContext, string, string, IQueryable<IEQ_Bands>> m_getIEQBandsFunc =
-            CompiledQuery.Compile((DBContext dc, string PName, string IEQName) => dc.IEQ_Bands.Where(o => PName == o.Device_Info.System_ID && IEQName == o.Id));
+            CompiledQuery.Compile((DBContext dc, string systemID, string bandName) => dc.IEQ_Bands.Where(o => systemID == o.Device_Info.System_ID && bandName == o.Id));
 
         static readonly Func<DBContext, string, IQueryable<Device_Endpoints>> m_getDeviceAllEndpointsFunc =
-            CompiledQuery.Compile((DBContext dc, string DnSN) => dc.Device_Endpoints.Where(o => DnSN == o.Device_Info.System_ID));
+            CompiledQuery.Compile((DBContext dc, string systemID) => dc.Device_Endpoints.Where(o => systemID == o.Device_Info.System_ID));
 
 
         static readonly Func<DBContext,string ,string , IQueryable<Device_Endpoints>> m_getDeviceEndpointsBySSIDFunc =
-            CompiledQuery.Compile((DBContext dc, string DnSN, string DsSSID) => dc.Device_Endpoints.Where(o => DnSN == o.Device_Info.System_ID && DsSSID == o.Endpoint_Port));
+            CompiledQuery.Compile((DBContext dc, string systemID, string endpointPort) => dc.Device_Endpoints.Where(o => systemID == o.Device_Info.System_ID && endpointPort == o.Endpoint_Port));
 
 
         /// <summary>
@@ -51,38 +51,38 @@ namespace MINEVIA
         /// drop the mode and description for a broader match.
         /// </summary>
         static readonly Func<DBContext, int, string, string, string, IQueryable<Device_Endpoints>> m_getDeviceEndpointsFunc =
-            CompiledQuery.Compile((DBContext dc, int deviceid, string DnSN, string DsSSID, string ddevicename) => dc.Device_Endpoints.Where(o => deviceid == o.Device_ID && DnSN == o.Endpoint_Port && DsSSID == o.Mode && ddevicename == o.Description));
+            CompiledQuery.Compile((DBContext dc, int deviceID, string endpointPort, string mode, string description) => dc.Device_Endpoints.Where(o => deviceID == o.Device_ID && endpointPort == o.Endpoint_Port && mode == o.Mode && description == o.Description));
 
 
         static readonly Func<DBContext, int, IQueryable<Device_Tuning>> m_getDeviceTuningsFunc =
-            CompiledQuery.Compile((DBContext dc, int deviceid) => dc.Device_Tuning.Where(o => deviceid == o.Device_ID));
+            CompiledQuery.Compile((DBContext dc, int deviceID) => dc.Device_Tuning.Where(o => deviceID == o.Device_ID));
 
         /// <summary>
         /// The second argument is the tuning name; one row comes back for each profile
         /// restriction stored under that name.
         /// </summary>
         static readonly Func<DBContext,int, string,  IQueryable<Device_Tuning>> m_getDeviceTuningFunc =
-            CompiledQuery.Compile((DBContext dc, int deviceid,string isactive) => dc.Device_Tuning.Where(o => deviceid == o.Device_ID && isactive == o.Name));
+            CompiledQuery.Compile((DBContext dc, int deviceID,string tuningName) => dc.Device_Tuning.Where(o => deviceID == o.Device_ID && tuningName == o.Name));
 
 
         static readonly Func<DBContext, string, IQueryable<CAPABILITIES>> m_getCapabilitesFunc =
-            CompiledQuery.Compile((DBContext dc, string id) => dc.CAPABILITIES.Where(o => id == o.Device));
+            CompiledQuery.Compile((DBContext dc, string device) => dc.CAPABILITIES.Where(o => device == o.Device));
 
         /// <summary>
         /// Returns the first matching row or null when no rule has this user name; unlike the IQueryable
         /// lookups, this runs against the database as soon as it is called.
         /// </summary>
         static readonly Func<DBContext, string, ACCESSRULES> m_getAccessRulesFunc =
-            CompiledQuery.Compile((DBContext dc, string id) => dc.ACCESSRULES.FirstOrDefault(o => id == o.UserName));
+            CompiledQuery.Compile((DBContext dc, string userName) => dc.ACCESSRULES.FirstOrDefault(o => userName == o.UserName));
 
         /// <summary>
         /// Null when no row has this id, which is the table's key.
         /// </summary>
         static readonly Func<DBContext, string, DEVICEDATA> m_getDeviceDataFunc =
-            CompiledQuery.Compile((DBContext dc, string deviceuuid) => dc.DEVICEDATA.Where(o => deviceuuid == o.Id).FirstOrDefault());
+            CompiledQuery.Compile((DBContext dc, string id) => dc.DEVICEDATA.Where(o => id == o.Id).FirstOrDefault());
 
         static readonly Func<DBContext, int, DEVICEDATA> m_getDeviceDataByIDFunc =
-            CompiledQuery.Compile((DBContext dc, int deviceuuid) => dc.DEVICEDATA.Where(o => deviceuuid == o.Dev_id).FirstOrDefault());
+            CompiledQuery.Compile((DBContext dc, int devID) => dc.DEVICEDATA.Where(o => devID == o.Dev_id).FirstOrDefault());
 
         /// <summary>
         /// Projects only the Operator_Logo column of the operator whose Id is the device's
@@ -90,7 +90,7 @@ namespace MINEVIA
         /// yields an empty sequence rather than null.
         /// </summary>
         static readonly Func<DBContext, string, IQueryable<Binary>> m_getOperatorLogoFunc =
-            CompiledQuery.Compile((DBContext dc, string id) => dc.OPERATORLOGO.Where(o => dc.Device_Info.Any(d => id == d.System_ID && d.Opp_logo_id == o.Id)).Select(x => x.Operator_Logo));
+            CompiledQuery.Compile((DBContext dc, string systemID) => dc.OPERATORLOGO.Where(o => dc.Device_Info.Any(d => systemID == d.System_ID && d.Opp_logo_id == o.Id)).Select(x => x.Operator_Logo));
 
         /// <summary>
         /// Ordered by ID so callers that list operators get a stable order between calls.
@@ -104,20 +104,20 @@ namespace MINEVIA
         /// operator has no icon for the mode.
         /// </summary>
         static readonly Func<DBContext, string, string, IQueryable<Binary>> m_getDeviceModeIconFunc =
-            CompiledQuery.Compile((DBContext dc, string deviceuuid, string deviceMode) => dc.Mode_Info.Where(m => dc.Device_Info.Any(d => d.System_ID == deviceuuid && d.Opp_logo_id == m.Operator_ID) && m.Operation_Mode_Name == deviceMode).Select(x => x.Mode_Image));
+            CompiledQuery.Compile((DBContext dc, string systemID, string modeName) => dc.Mode_Info.Where(m => dc.Device_Info.Any(d => d.System_ID == systemID && d.Opp_logo_id == m.Operator_ID) && m.Operation_Mode_Name == modeName).Select(x => x.Mode_Image));
 
         /// <summary>
-        /// Null when no Device_Info row has this ID.
+        /// Null when no Device_Info row has this system ID.
         /// </summary>
-        static readonly Func<DBContext, string, Device_Info> m_getDeviceInfoIDFunc =
-            CompiledQuery.Compile((DBContext dc, string deviceID) => dc.Device_Info.Where(m => deviceID == m.System_ID).FirstOrDefault());
+        static readonly Func<DBContext, string, Device_Info> m_getDeviceInfoFunc =
+            CompiledQuery.Compile((DBContext dc, string systemID) => dc.Device_Info.Where(m => systemID == m.System_ID).FirstOrDefault());
 
         /// <summary>
         /// Yields one mode name per Mode_Info row of the operator whose id is the device's
         /// Opp_logo_id.
         /// </summary>
         static readonly Func<DBContext, string, IQueryable<string>> m_getDeviceModeListFunc =
-            CompiledQuery.Compile((DBContext dc, string uuid)=>dc.Mode_Info.Where(m => dc.Device_Info.Any(d => d.System_ID == uuid && d.Opp_logo_id == m.Operator_ID)).Select(x => x.Operation_Mode_Name));
+            CompiledQuery.Compile((DBContext dc, string systemID)=>dc.Mode_Info.Where(m => dc.Device_Info.Any(d => d.System_ID == systemID && d.Opp_logo_id == m.Operator_ID)).Select(x => x.Operation_Mode_Name));
 
         /// <summary>
         /// The getters hand out the shared compiled delegates, so every caller runs the same cached
@@ -224,7 +224,7 @@ namespace MINEVIA
 
         public static Func<DBContext, string, Device_Info> GetDeviceInfo
         {
-            get { return m_getDeviceInfoIDFunc; }
+            get { return m_getDeviceInfoFunc; }
         }
 
         public static Func<DBContext, string, IQueryable<string>> GetDeviceModeList
