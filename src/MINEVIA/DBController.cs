@@ -365,9 +365,9 @@ namespace MINEVIA
 
             deviceInfo.System_ID = systemID;
             deviceInfo.SKU_Name = skuName;
-            deviceInfo.Opp_logo_id = (int)oppLogoID;
+            deviceInfo.Opp_logo_id = oppLogoID;
             deviceInfo.Default_profile = defaultProfile;
-            deviceInfo.Geq_maximum_range = (int)geqRange;
+            deviceInfo.Geq_maximum_range = geqRange;
             deviceInfo.Install_options = installOptions;
 
             if (bNew)
@@ -861,7 +861,7 @@ namespace MINEVIA
                     }
             
                     var deviceEndpoint = new Device_Endpoints();
-                    deviceEndpoint.Device_ID = (int)deviceID;
+                    deviceEndpoint.Device_ID = deviceID;
                     deviceEndpoint.Tuning_Name = mapping.Key;
                     deviceEndpoint.Endpoint_Port = e["endpoint_port"];
                     deviceEndpoint.Mode = e["mode"];
@@ -1000,15 +1000,13 @@ namespace MINEVIA
             int deviceID = deviceInfo.Device_ID;
 
             // Device Tuning records for this endpoint
-            var deviceTunings = DBQueryUtility.GetDeviceTunings.Invoke(m_context, deviceID).ToList();
-            return deviceTunings;
+            return DBQueryUtility.GetDeviceTunings.Invoke(m_context, deviceID).ToList();
         }
 
         // return all devices for the generic case, present no endpoint filtering.
         public List<Device_Endpoints> GetDeviceAllEndpoints(string systemID)
         {
-            var listofDeviceEndpoints = DBQueryUtility.GetDeviceAllEndpoints.Invoke(m_context, systemID).ToList();
-            return listofDeviceEndpoints;
+            return DBQueryUtility.GetDeviceAllEndpoints.Invoke(m_context, systemID).ToList();
 
         }
 
@@ -1396,8 +1394,7 @@ namespace MINEVIA
         /// <returns></returns>
         public List<OPERATORLOGO> GetAllOperators()
         {
-            var oppLogo = DBQueryUtility.GetOperators.Invoke(m_context).ToList();
-            return oppLogo;
+            return DBQueryUtility.GetOperators.Invoke(m_context).ToList();
         }
 
         /// <summary>
@@ -1407,8 +1404,7 @@ namespace MINEVIA
         /// <returns>Mode List</returns>
         public List<string> GetModeList(string systemID)
         {
-            var modeList = DBQueryUtility.GetDeviceModeList.Invoke(m_context, systemID).ToList();
-            return modeList.ToList<string>();
+            return DBQueryUtility.GetDeviceModeList.Invoke(m_context, systemID).ToList();
         }
 
         #region Custom Profiles
