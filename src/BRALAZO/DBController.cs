@@ -146,13 +146,13 @@ namespace BRALAZO
          InsertAccessRules("{3E9E420C-B11C-4092-9BE2-CAF6BAD7DBD5}", 0, 1, 1, 1, 0, 1);
          SubmitChanges();
       }
-      private void InsertAccessRules(string name, int isFentetiaApp, int canChangeED, int canChangeProfile, int canChangeTec, int canCreateNewTuning, int canTurnFentetiaOff)
+      private void InsertAccessRules(string name, int isFentetiaApp, int canChangeEQ, int canChangeProfile, int canChangeTec, int canCreateNewTuning, int canTurnFentetiaOff)
       {
          ACCESSRULES accessRules = new ACCESSRULES();
          accessRules.UserName            = name;
          accessRules.Password            = "Password";
          accessRules.IsFentetiaApp          = isFentetiaApp;
-         accessRules.CanChangeEQ         = canChangeED;
+         accessRules.CanChangeEQ         = canChangeEQ;
          accessRules.CanChangeProfile    = canChangeProfile;
          accessRules.CanChangeTechnology = canChangeTec;
          accessRules.CanCreateNewTuning  = canCreateNewTuning;

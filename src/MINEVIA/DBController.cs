@@ -197,7 +197,7 @@ namespace MINEVIA
             InsertAccessRules(
                 "{5B42B1F1-7229-47C6-97D7-641D3B24C1C3}", 
                 1,  /* FentetiaApp */
-                1,  /* canChangeED */
+                1,  /* canChangeEQ */
                 1,  /* profile */
                 1,  /* tec */
                 0,  /* creatnew */
@@ -205,7 +205,7 @@ namespace MINEVIA
                 );
             InsertAccessRules("{438B88C9-9375-49EE-9A73-DFFBC9B5759E}", 
                 0, /* FentetiaApp */
-                0,  /* canChangeED */
+                0,  /* canChangeEQ */
                 0,  /* profile */
                 0,  /* tec */
                 0,  /* creatnew */
@@ -213,7 +213,7 @@ namespace MINEVIA
                 );
             InsertAccessRules("{5B54DBBC-1F9B-41FC-9AA1-E99CEFE52D32}",
                 0, /* FentetiaApp */
-                0,  /* canChangeED */
+                0,  /* canChangeEQ */
                 1,  /* profile */
                 1,  /* tec */
                 0,  /* creatnew */
@@ -221,7 +221,7 @@ namespace MINEVIA
                 );
             InsertAccessRules("{B94BA572-658F-40E6-861D-DFB7BB4001A8}",
                 0, /* FentetiaApp */
-                0,  /* canChangeED */
+                0,  /* canChangeEQ */
                 1,  /* profile */
                 0,  /* tec */
                 0,  /* creatnew */
@@ -229,7 +229,7 @@ namespace MINEVIA
                 );
             InsertAccessRules("{3E9E420C-B11C-4092-9BE2-CAF6BAD7DBD5}",
                 0, /* FentetiaApp */
-                1,  /* canChangeED */
+                1,  /* canChangeEQ */
                 1,  /* profile */
                 1,  /* tec */
                 0,  /* creatnew */
@@ -242,13 +242,13 @@ namespace MINEVIA
         /// Parameter order fixes the meaning of each positional flag in WriteAccessRules.
         /// Reordering here silently swaps permissions.
         /// </summary>
-        private void InsertAccessRules(string name, int isFentetiaApp, int canChangeED, int canChangeProfile,int canChangeTec, int canCreateNewTuning, int canTurnFentetiaOff)
+        private void InsertAccessRules(string name, int isFentetiaApp, int canChangeEQ, int canChangeProfile,int canChangeTec, int canCreateNewTuning, int canTurnFentetiaOff)
         {
             ACCESSRULES accessRules = new ACCESSRULES();
             accessRules.UserName = name;
             accessRules.Password = "Password";
             accessRules.IsFentetiaApp = isFentetiaApp;
-            accessRules.CanChangeEQ = canChangeED;
+            accessRules.CanChangeEQ = canChangeEQ;
             accessRules.CanChangeProfile = canChangeProfile;
             accessRules.CanChangeTechnology = canChangeTec;
             accessRules.CanCreateNewTuning = canCreateNewTuning;
@@ -332,8 +332,8 @@ namespace MINEVIA
             // The device tunings are passed in because each mapping entry reads the profile
             // restriction of its tuning from them. Every mapping key must therefore be a key of
             // tuning["device"].
-            WriteDeviceEndpoinMapping(deviceID, endpointMapping, allDeviceTunings);
-            // This must run after WriteDeviceEndpoinMapping. The mapping step can delete an
+            WriteDeviceEndpointMapping(deviceID, endpointMapping, allDeviceTunings);
+            // This must run after WriteDeviceEndpointMapping. The mapping step can delete an
             // existing tuning with the same restriction, and this upsert then finds no row and
             // inserts a fresh one.
             WriteAllDeviceTuning(deviceID, allDeviceTunings);
@@ -687,7 +687,7 @@ namespace MINEVIA
             // maintain backward compatibility to MAP 7.1
             string profileRestrictionsStr = attributes.ContainsKey("profile_restrictions") ? attributes["profile_restrictions"] : "none";
             // Input may omit profile_restrictions, which is stored as "none", and "no_voice" is
-            // stored as "none" too. The same folding is repeated in WriteDeviceEndpoinMapping.
+            // stored as "none" too. The same folding is repeated in WriteDeviceEndpointMapping.
             if (profileRestrictionsStr == "no_voice")
             {
                 profileRestrictionsStr = "none";
@@ -811,7 +811,7 @@ namespace MINEVIA
         /// <param name="deviceID">device id</param>
         /// <param name="mappings">endpoint mapping</param>
         /// <param name="tuningsinFile">tuning Name map from allDeviceTunings</param>
-        private void WriteDeviceEndpoinMapping(int deviceID, Dictionary<string, object> mappings, Dictionary<string, object> tuningsinFile)
+        private void WriteDeviceEndpointMapping(int deviceID, Dictionary<string, object> mappings, Dictionary<string, object> tuningsinFile)
         {
             // Each key of mappings is a tuning name. Each value must be a List of dictionaries
             // with endpoint_port, mode and id keys, or the cast yields null.
@@ -1304,17 +1304,17 @@ namespace MINEVIA
         /// <returns>GEQ Bands(all columns in DB table "GEQ_bands")</returns>
         public GEQ_Bands GetGEQBands(string systemID, string bandName)
         {
-            var geqMaximumBands = DBQueryUtility.GetGEQBands.Invoke(m_context, systemID, bandName).ToList();
+            var geqBands = DBQueryUtility.GetGEQBands.Invoke(m_context, systemID, bandName).ToList();
             // The defaults are read only when the device has no band by this name. If neither has
             // one, First throws InvalidOperationException.
-            if (geqMaximumBands == null || geqMaximumBands.Count == 0)
+            if (geqBands == null || geqBands.Count == 0)
             {
                 Device_Info deviceInfo = GetDeviceInfo(systemID);
                 systemID = "default_" + deviceInfo.SKU_Name;
-                geqMaximumBands = DBQueryUtility.GetGEQBands.Invoke(m_context, systemID, bandName).ToList();
+                geqBands = DBQueryUtility.GetGEQBands.Invoke(m_context, systemID, bandName).ToList();
             }
 
-            return geqMaximumBands.First();
+            return geqBands.First();
         }
 
         /// <summary>
@@ -1326,14 +1326,14 @@ namespace MINEVIA
         {
             // Same fallback as GetGEQBands: the device's own band first, then the SKU default.
             // First throws when neither exists.
-            var capability = DBQueryUtility.GetIEQBands.Invoke(m_context, systemID, bandName).ToList();
-            if (capability == null || capability.Count == 0)
+            var ieqBands = DBQueryUtility.GetIEQBands.Invoke(m_context, systemID, bandName).ToList();
+            if (ieqBands == null || ieqBands.Count == 0)
             {
                 Device_Info deviceInfo = GetDeviceInfo(systemID);
                 systemID = "default_" + deviceInfo.SKU_Name;
-                capability = DBQueryUtility.GetIEQBands.Invoke(m_context, systemID, bandName).ToList();
+                ieqBands = DBQueryUtility.GetIEQBands.Invoke(m_context, systemID, bandName).ToList();
             }
-            return capability.First();
+            return ieqBands.First();
         }
 
         /// <summary>
