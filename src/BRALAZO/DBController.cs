@@ -130,10 +130,10 @@ namespace BRALAZO
 
       private void InsertOperatorLogo(string name, Binary logo)
       {
-         OPERATORLOGO foo = new OPERATORLOGO();
-         foo.Operator_Name = name;
-         foo.Operator_Logo = logo;
-         m_context.OPERATORLOGO.InsertOnSubmit(foo);
+         OPERATORLOGO oppLogo = new OPERATORLOGO();
+         oppLogo.Operator_Name = name;
+         oppLogo.Operator_Logo = logo;
+         m_context.OPERATORLOGO.InsertOnSubmit(oppLogo);
       }
 
       private void WriteAccessRules()
@@ -188,11 +188,11 @@ namespace BRALAZO
 
       public string GetOperatorLogo(string operatorName)
       {
-         var temp = DBQueryUtility.GetOperatorLogo(m_context, operatorName).ToList();
+         var oppLogoData = DBQueryUtility.GetOperatorLogo(m_context, operatorName).ToList();
          // No row, or a null logo, gives null; otherwise the stored bytes are read as UTF-8 text.
-         if (temp.Count() == 0 || temp.First() == null)
+         if (oppLogoData.Count() == 0 || oppLogoData.First() == null)
             return null;
-         return Encoding.UTF8.GetString(temp.First().ToArray());
+         return Encoding.UTF8.GetString(oppLogoData.First().ToArray());
       }
 
       public int GetOperatorLogoID(string operatorName)
@@ -208,7 +208,7 @@ namespace BRALAZO
 
       public List<string> GetModeList(int operatorID)
       {
-         return DBQueryUtility.GetDeviceModeList(m_context, operatorID).ToList().ToList();
+         return DBQueryUtility.GetDeviceModeList(m_context, operatorID).ToList();
       }
 
       private static T Clone<T>(T source)
@@ -224,11 +224,11 @@ namespace BRALAZO
 
       public string GetDeviceModeIcon(int operatorID, string modeName)
       {
-         var temp = DBQueryUtility.GetDeviceModeIcon(m_context, operatorID, modeName).ToList();
+         var appIcon = DBQueryUtility.GetDeviceModeIcon(m_context, operatorID, modeName).ToList();
          // Unlike the logo lookup, more than one match also gives null.
-         if (temp.Count() != 1 || temp.First() == null)
+         if (appIcon.Count() != 1 || appIcon.First() == null)
             return null;
-         return Encoding.UTF8.GetString(temp.First().ToArray());
+         return Encoding.UTF8.GetString(appIcon.First().ToArray());
       }
       #endregion
 
